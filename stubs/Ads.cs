@@ -1,4 +1,4 @@
-// Stand-ins for the Heyzap and AdMob ad SDKs.
+// Stand-ins for the Heyzap and AdMob SDKs.
 using System;
 
 public static class HeyzapAds
